@@ -34,8 +34,7 @@ public class detectarAmbosColores1 : MonoBehaviour {
 		
 		botonA++;
 
-		// Round targets are 4, 3, 6, 5, 9 for rounds 0 to 4. Any button whose value can finish a
-		// target checks for it.
+		// Round targets are 4, 3, 6, 5, 9 for rounds 0 to 4.
 		if (botonA==4 && botonB==0 && pictureA==0) {
 
 			displayText.color = Color.green;
